@@ -1,0 +1,7 @@
+namespace _quasanex
+{
+    public partial class zaixiantupian
+    {
+        protected global::System.Web.UI.WebControls.Panel Panel4;
+    }
+}
