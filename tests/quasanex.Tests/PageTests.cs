@@ -1,0 +1,106 @@
+using System.Text.RegularExpressions;
+
+namespace quasanex.Tests;
+
+public class CategoryPageTests
+{
+    static readonly string[] Pages =
+    {
+        "quasanex/__.9.aspx", "quasanex/__.3.aspx", "quasanex/__.6.aspx", "_quasanex/xiaoshuo.aspx",
+        "quasanex/NewMaster.aspx", "quasanex/__.10.aspx", "_quasanex/diannao.aspx", "quasanex/__.aspx",
+        "_quasanex/shequ.aspx", "_quasanex/yinyue.aspx", "quasanex/__.7.aspx", "_quasanex/qiche.aspx",
+        "quasanex/__.4.aspx", "quasanex/Default.aspx", "_quasanex/xiaohua.aspx", "_quasanex/xinzuo.aspx",
+        "_quasanex/junshi.aspx", "quasanex/__.5.aspx", "quasanex/__.8.aspx", "quasanex/__.2.aspx",
+    };
+
+    [Fact]
+    public async Task EachCategoryPageLeadsToItsSites()
+    {
+        Assert.Equal("http://www.icbc.com.cn/", await Site.Click("quasanex/__.9.aspx", "ctl00$ContentPlaceHolder1$LinkBtn0"));
+        foreach (var page in Pages)
+        {
+            var first = Regex.Match(await Site.Get(page), @"__doPostBack\(&#39;(ctl00\$ContentPlaceHolder1\$LinkBtn\d+)&#39;");
+            Assert.True(first.Success, page);
+            Assert.StartsWith("http://", await Site.Click(page, first.Groups[1].Value));
+        }
+    }
+}
+
+public class HomeTests
+{
+    const string Home = "_quasanex/Default.aspx";
+    const string Login = "_quasanex/Youxingdenglu.aspx";
+
+    [Fact]
+    public async Task HomeDirectoryLeadsToCategoryPagesAndSites()
+    {
+        var html = await Site.Get(Home);
+        Assert.Contains("请输入需要翻译的内容……", html);
+        Assert.Matches("id=\"AdRotator1\" href=\"http://", html);
+        Assert.EndsWith("/quasanex/__.9.aspx", await Site.Click(Home, "LinkBtn324"));
+        Assert.Equal("http://www.icbc.com.cn/", await Site.Click(Home, "LinkBtn0"));
+        Assert.EndsWith("/quasanex/____.aspx", await Site.Click(Home, "TLinkBtn17"));
+    }
+
+    [Fact]
+    public async Task TranslatorPutsTheTranslationInItsTextBox()
+    {
+        var html = await Site.PostBackPage(Home, ("TextBox1", "hello world"), ("DropDownList1", "英文-中文"), ("ButtonOK", "翻译"));
+        Assert.Contains("value=\"你好世界\" name=\"TextBox1\"", html);
+        // Automatic detection is the switch's default branch.
+        html = await Site.PostBackPage(Home, ("TextBox1", "你好世界"), ("DropDownList1", "自动检测"), ("ButtonOK", "翻译"));
+        Assert.Contains("value=\"hello world\" name=\"TextBox1\"", html);
+    }
+
+    [Fact]
+    public async Task MailLoginOpensTheChosenMailbox()
+    {
+        var html = await Site.PostBackPage(Login, ("liebiao", "163邮箱"), ("zhanghao", "me@x"), ("mima", "p&w"), ("dengluanniu", "登录"));
+        Assert.Contains("<script>window.open('http://reg.163.com/CheckUser.jsp?url=http://fm163.163.com/", html);
+        Assert.Contains("username=me%40x", html);
+        Assert.Contains("password=p%26w','_blank')</script>", html);
+        html = await Site.PostBackPage(Login, ("liebiao", "QQ邮箱"), ("dengluanniu", "登录"));
+        Assert.Contains("<script>window.open('http://mail.qq.com','_blank')</script>", html);
+        html = await Site.PostBackPage(Login, ("liebiao", "----------"), ("dengluanniu", "登录"));
+        Assert.DoesNotContain("window.open", html);
+    }
+}
+
+public class OnlinePageTests
+{
+    static async Task<string> ClickImage(string page, string id)
+    {
+        var name = "ctl00$ContentPlaceHolder1$" + id;
+        return await Site.PostBackPage(page, (name + ".x", "1"), (name + ".y", "1"));
+    }
+
+    [Fact]
+    public async Task MusicPageShowsOnlyTheChosenPlayer()
+    {
+        var html = await ClickImage("quasanex/____.2.aspx", "kuwo");
+        Assert.Contains("_kuwopan\"", html);
+        Assert.DoesNotContain("_kugoupan\"", html);
+        Assert.DoesNotContain("_qqmuisicpan\"", html);
+        Assert.DoesNotContain("_xiamipan\"", html);
+    }
+
+    [Fact]
+    public async Task TvPageShowsOnlyTheChosenChannel()
+    {
+        var html = await ClickImage("_quasanex/zaixiandianshi.aspx", "zbtv");
+        Assert.Contains("_zbtvpan\"", html);
+        Assert.DoesNotContain("_pptvpan\"", html);
+        Assert.DoesNotContain("_uuseepan\"", html);
+    }
+
+    [Fact]
+    public async Task MasterDirectoryLeadsToCategoryPagesAndSites()
+    {
+        foreach (var page in new[] { "quasanex/____.aspx", "quasanex/____.2.aspx", "_quasanex/zaixiandianshi.aspx", "_quasanex/zaixiantupian.aspx" })
+        {
+            Assert.Contains("ctl00$LinkBtn343", await Site.Get(page));
+        }
+        Assert.EndsWith("/quasanex/__.3.aspx", await Site.Click("quasanex/homemuban.aspx", "ctl00$LinkBtn325"));
+        Assert.Equal("http://www.taobao.com/", await Site.Click("quasanex/homemuban.aspx", "ctl00$LinkBtn17"));
+    }
+}
