@@ -74,23 +74,28 @@ public class OnlinePageTests
         return await Site.PostBackPage(page, (name + ".x", "1"), (name + ".y", "1"));
     }
 
+    // A hidden Panel is not rendered at all.
+    static void ShowsOnly(string html, string shown, params string[] hidden)
+    {
+        Assert.Contains("_" + shown + "\"", html);
+        foreach (var panel in hidden)
+        {
+            Assert.DoesNotContain("_" + panel + "\"", html);
+        }
+    }
+
     [Fact]
     public async Task MusicPageShowsOnlyTheChosenPlayer()
     {
         var html = await ClickImage("quasanex/____.2.aspx", "kuwo");
-        Assert.Contains("_kuwopan\"", html);
-        Assert.DoesNotContain("_kugoupan\"", html);
-        Assert.DoesNotContain("_qqmuisicpan\"", html);
-        Assert.DoesNotContain("_xiamipan\"", html);
+        ShowsOnly(html, "kuwopan", "kugoupan", "qqmuisicpan", "xiamipan");
     }
 
     [Fact]
     public async Task TvPageShowsOnlyTheChosenChannel()
     {
         var html = await ClickImage("_quasanex/zaixiandianshi.aspx", "zbtv");
-        Assert.Contains("_zbtvpan\"", html);
-        Assert.DoesNotContain("_pptvpan\"", html);
-        Assert.DoesNotContain("_uuseepan\"", html);
+        ShowsOnly(html, "zbtvpan", "pptvpan", "uuseepan");
     }
 
     [Fact]
