@@ -50,8 +50,13 @@ namespace _quasanex
                     josnbt = jt.Parse(BaiuFangyi(TextBox1.Text,"auto","auto"));
                     break;
             }
-           fengefu = josnbt.ToString().Split(':');
-           TextBox1.Text = fengefu[5].Replace("\"", "").Replace("}", "").Replace("]", "").Trim();
+           fengefu = josnbt.ToString().Split(new[] { "\"dst\":" }, StringSplitOptions.None);
+           if (fengefu.Length < 2)
+           {
+               Response.Write("<script>alert('翻译失败')</script>");
+               return;
+           }
+           TextBox1.Text = fengefu[1].Replace("\"", "").Replace("}", "").Replace("]", "").Trim();
 
         }
 
@@ -62,18 +67,21 @@ namespace _quasanex
             {
                 WebRequest webRequest = WebRequest.Create("http://openapi.baidu.com/public/2.0/bmt/translate?client_id=YOUR_CLIENT_ID&q=" + HttpUtility.UrlEncode(str) + "&from=" + stryuan + "&to=" + strmubiao);
                 webRequest.Credentials = CredentialCache.DefaultCredentials;
-                HttpWebResponse httpWebResponse = (HttpWebResponse)webRequest.GetResponse();
-                Stream resopnseStream = httpWebResponse.GetResponseStream();
-                StreamReader streamReader = new StreamReader(resopnseStream);
-                string response = streamReader.ReadToEnd();
-                streamReader.Close();
-                resopnseStream.Close();
-                httpWebResponse.Close();
-                return response;
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)webRequest.GetResponse())
+                {
+                    Stream resopnseStream = httpWebResponse.GetResponseStream();
+                    StreamReader streamReader = new StreamReader(resopnseStream);
+                    string response = streamReader.ReadToEnd();
+                    streamReader.Close();
+                    resopnseStream.Close();
+                    httpWebResponse.Close();
+                    return response;
+                }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return ex.Message;
+                // An object without a translation, which the caller shows as a failure.
+                return "{}";
             }
         }
     }//页类

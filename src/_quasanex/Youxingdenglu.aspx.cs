@@ -22,12 +22,12 @@ namespace _quasanex
             switch(liebiao.SelectedIndex)
             {
                 case 0:
-                    url = "http://reg.163.com/CheckUser.jsp?url=http://fm163.163.com/coremail/fcg/ntesdoor2?lightweight=1&username=" + HttpUtility.UrlEncode(zhanghao.Text) + "&password=" + HttpUtility.UrlEncode(mima.Text);
-                  Response.Write("<script>window.open('" + HttpUtility.JavaScriptStringEncode(url) + "','_blank')</script>");
+                    url = "https://reg.163.com/CheckUser.jsp?url=http://fm163.163.com/coremail/fcg/ntesdoor2?lightweight=1&username=" + HttpUtility.UrlEncode(zhanghao.Text);
+                  Response.Write(Denglu(url, mima.Text));
                     break;
                 case 1:
-                    url = "http://reg.163.com/CheckUser.jsp?url=http://entry.mail.126.com/cgi/ntesdoor?hid=10010102&lightweight=1&verifycookie=1&language=0&style=-1&product=mail126&type=1&username=" + HttpUtility.UrlEncode(zhanghao.Text) + "@126.com&password=" + HttpUtility.UrlEncode(mima.Text);
-                   Response.Write("<script>window.open('" + HttpUtility.JavaScriptStringEncode(url) + "','_blank')</script>");
+                    url = "https://reg.163.com/CheckUser.jsp?url=http://entry.mail.126.com/cgi/ntesdoor?hid=10010102&lightweight=1&verifycookie=1&language=0&style=-1&product=mail126&type=1&username=" + HttpUtility.UrlEncode(zhanghao.Text) + "@126.com";
+                   Response.Write(Denglu(url, mima.Text));
                     break;
                 case 2:
                     Response.Write("<script>window.open('http://mail.sina.com.cn/','_blank')</script>");
@@ -42,8 +42,8 @@ namespace _quasanex
                     Response.Write("<script>window.open('http://mail.cn.yahoo.com/','_blank')</script>");
                     break;
                 case 6:
-                    url = "http://reg.163.com/CheckUser.jsp?url=http://entry.mail.yeah.net/coremail/fcg/ntesdoor2?lightweight=1&username=" + HttpUtility.UrlEncode(zhanghao.Text) + "@yeah.net&password=" + HttpUtility.UrlEncode(mima.Text);
-                   Response.Write("<script>window.open('" + HttpUtility.JavaScriptStringEncode(url) + "','_blank')</script>");
+                    url = "https://reg.163.com/CheckUser.jsp?url=http://entry.mail.yeah.net/coremail/fcg/ntesdoor2?lightweight=1&username=" + HttpUtility.UrlEncode(zhanghao.Text) + "@yeah.net";
+                   Response.Write(Denglu(url, mima.Text));
                     break;
                 case 7:
                     Response.Write("<script>window.open('http://mail.21cn.com/','_blank')</script>");
@@ -72,6 +72,11 @@ namespace _quasanex
                 default:
                 break;
             }  
+        }
+        // Opens the mailbox's login in a new window, the password posted in a form and not put in the address.
+        static string Denglu(string url, string mima)
+        {
+            return "<form id=\"denglu\" method=\"post\" target=\"_blank\" action=\"" + HttpUtility.HtmlAttributeEncode(url) + "\"><input type=\"hidden\" name=\"password\" value=\"" + HttpUtility.HtmlAttributeEncode(mima) + "\" /></form><script>document.getElementById('denglu').submit()</script>";
         }
     }
 }

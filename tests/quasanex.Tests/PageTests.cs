@@ -50,15 +50,20 @@ public class HomeTests
         // Automatic detection is the switch's default branch.
         html = await Site.PostBackPage(Home, ("TextBox1", "你好世界"), ("DropDownList1", "自动检测"), ("ButtonOK", "翻译"));
         Assert.Contains("value=\"hello world\" name=\"TextBox1\"", html);
+        html = await Site.PostBackPage(Home, ("TextBox1", "hello: world"), ("DropDownList1", "英文-中文"), ("ButtonOK", "翻译"));
+        Assert.Contains("value=\"hello:世界\" name=\"TextBox1\"", html);
+        // Text too long for the service's address: the request fails, and the page says so.
+        html = await Site.PostBackPage(Home, ("TextBox1", string.Concat(Enumerable.Repeat("你好", 3000))), ("DropDownList1", "中文-英文"), ("ButtonOK", "翻译"));
+        Assert.Contains("<script>alert('翻译失败')</script>", html);
     }
 
     [Fact]
     public async Task MailLoginOpensTheChosenMailbox()
     {
         var html = await Site.PostBackPage(Login, ("liebiao", "163邮箱"), ("zhanghao", "me@x"), ("mima", "p&w"), ("dengluanniu", "登录"));
-        Assert.Contains("<script>window.open('http://reg.163.com/CheckUser.jsp?url=http://fm163.163.com/", html);
-        Assert.Contains("username=me%40x", html);
-        Assert.Contains("password=p%26w','_blank')</script>", html);
+        Assert.Contains("action=\"https://reg.163.com/CheckUser.jsp?url=http://fm163.163.com/coremail/fcg/ntesdoor2?lightweight=1&amp;username=me%40x\"", html);
+        Assert.Contains("name=\"password\" value=\"p&amp;w\"", html);
+        Assert.DoesNotContain("password=", html);
         html = await Site.PostBackPage(Login, ("liebiao", "QQ邮箱"), ("dengluanniu", "登录"));
         Assert.Contains("<script>window.open('http://mail.qq.com','_blank')</script>", html);
         html = await Site.PostBackPage(Login, ("liebiao", "----------"), ("dengluanniu", "登录"));
