@@ -30,27 +30,27 @@ namespace _quasanex
         protected void ButtonOK_Click(object sender, EventArgs e)
         {
             JsonTextParser jt = new JsonTextParser();
-            JsonObject josnbt;
+            JsonObject jsonObject;
             string[] fengefu;
             switch (DropDownList1.Text)
             {
                 case "中文-英文":
-                    josnbt = jt.Parse(BaiuFangyi(TextBox1.Text, "zh", "en"));
+                    jsonObject = jt.Parse(BaiduFanyi(TextBox1.Text, "zh", "en"));
                     break;
                 case "英文-中文":
-                    josnbt = jt.Parse(BaiuFangyi(TextBox1.Text, "en", "zh"));
+                    jsonObject = jt.Parse(BaiduFanyi(TextBox1.Text, "en", "zh"));
                     break;
                 case "中文-日语":
-                    josnbt = jt.Parse(BaiuFangyi(TextBox1.Text, "zh", "jp"));
+                    jsonObject = jt.Parse(BaiduFanyi(TextBox1.Text, "zh", "jp"));
                     break;
                 case "日语-中文":
-                    josnbt = jt.Parse(BaiuFangyi(TextBox1.Text, "jp", "zh"));
+                    jsonObject = jt.Parse(BaiduFanyi(TextBox1.Text, "jp", "zh"));
                     break;
                 default:
-                    josnbt = jt.Parse(BaiuFangyi(TextBox1.Text,"auto","auto"));
+                    jsonObject = jt.Parse(BaiduFanyi(TextBox1.Text,"auto","auto"));
                     break;
             }
-           fengefu = josnbt.ToString().Split(new[] { "\"dst\":" }, StringSplitOptions.None);
+           fengefu = jsonObject.ToString().Split(new[] { "\"dst\":" }, StringSplitOptions.None);
            if (fengefu.Length < 2)
            {
                Response.Write("<script>alert('翻译失败')</script>");
@@ -61,7 +61,7 @@ namespace _quasanex
         }
 
         //翻译 
-        static string BaiuFangyi(string str ,string stryuan,string strmubiao)
+        static string BaiduFanyi(string str ,string stryuan,string strmubiao)
         {
             try
             {
@@ -69,11 +69,11 @@ namespace _quasanex
                 webRequest.Credentials = CredentialCache.DefaultCredentials;
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)webRequest.GetResponse())
                 {
-                    Stream resopnseStream = httpWebResponse.GetResponseStream();
-                    StreamReader streamReader = new StreamReader(resopnseStream);
+                    Stream responseStream = httpWebResponse.GetResponseStream();
+                    StreamReader streamReader = new StreamReader(responseStream);
                     string response = streamReader.ReadToEnd();
                     streamReader.Close();
-                    resopnseStream.Close();
+                    responseStream.Close();
                     httpWebResponse.Close();
                     return response;
                 }
