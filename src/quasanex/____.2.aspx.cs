@@ -36,8 +36,7 @@ namespace quasanex
         }
 
         /// <summary>
-        /// A fifth panel must also be hidden in all four handlers, or it will show alongside the
-        /// chosen one.
+        /// Shows only the second provider panel, hiding the rest.
         /// </summary>
         protected void kuwo_Click(object sender, EventArgs e)
         {
